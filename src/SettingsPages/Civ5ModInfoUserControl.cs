@@ -124,7 +124,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.SettingsPages
 			if(String.IsNullOrWhiteSpace(currStability))
 			{
 				projectMgr.SetProjectProperty("Stability", "Alpha"); // default to Alpha
-				comboBoxStability.SelectedValue = comboBoxStability.Items[0];
+				comboBoxStability.SelectedIndex = comboBoxStability.Items.IndexOf("Alpha");
 			}
 			else
 			{
