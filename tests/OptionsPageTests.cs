@@ -102,27 +102,16 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.Tests
         }
 
         [Fact]
-        public void SettingAFolderMarksItCustomAndKeepsThePath()
+        public void SettingAFolderMarksItCustomAndTurningCustomOffPutsTheRegistryValueBack()
         {
             Registry.SetValue(Key, "InstallPath", "/games/civ5");
             page = new Civ5OptionsControl();
 
             page.BaseFolder = "/custom/civ5";
             page.UserFolder = "/custom/user";
-
             Assert.True(page.BaseFolderIsCustom);
             Assert.True(page.UserFolderIsCustom);
-            Assert.Equal("/custom/civ5", page.BaseFolder);
             Assert.Equal("/custom/user", page.UserFolder);
-        }
-
-        [Fact]
-        public void TurningCustomOffPutsTheRegistryValueBack()
-        {
-            Registry.SetValue(Key, "InstallPath", "/games/civ5");
-            page = new Civ5OptionsControl();
-            page.BaseFolder = "/custom/civ5";
-            page.UserFolder = "/custom/user";
 
             page.BaseFolderIsCustom = true;
             Assert.Equal("/custom/civ5", page.BaseFolder);
