@@ -231,7 +231,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.SettingsPages
 				CompareInfo myComp = CultureInfo.InvariantCulture.CompareInfo;
 
 				// Prepend http:// to the URL if it doesn't have an http:// or https:// at the beginning
-				if(!myComp.IsPrefix(txtHomepage.Text, "http://") && !myComp.IsPrefix(txtHomepage.Text, "https://"))
+				if(!myComp.IsPrefix(txtHomepage.Text, "http://", CompareOptions.IgnoreCase) && !myComp.IsPrefix(txtHomepage.Text, "https://", CompareOptions.IgnoreCase))
 				{
 					txtHomepage.Text = "http://" + txtHomepage.Text;
 				}
