@@ -84,7 +84,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.Tests
             page = new Civ5OptionsControl();
             string chosen = Path.GetTempPath().TrimEnd('/');
             Dialogs.Field<FolderBrowserDialog>(page, "baseFolderBrowserDialog").SelectedPath = chosen;
-            Dialogs.Field<FolderBrowserDialog>(page, "modsFolderBrowserDialog").SelectedPath = chosen;
+            Dialogs.Field<FolderBrowserDialog>(page, "userFolderBrowserDialog").SelectedPath = chosen;
             page.BaseFolder = "/typed";
             page.UserFolder = "/typed";
 

@@ -19,7 +19,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
         private Button btnBrowseUserPath;
         private TextBox txtUserPath;
         private CheckBox chkCustomUserPath;
-        private FolderBrowserDialog modsFolderBrowserDialog;
+        private FolderBrowserDialog userFolderBrowserDialog;
         /// <summary>
         /// Registry.GetValue needs the hive name at the start of the key path. A missing key or
         /// value returns the given default, null.
@@ -160,17 +160,17 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
             }
         }
 
-        private void chkCustomModsPath_CheckedChanged(object sender, EventArgs e)
+        private void chkCustomUserPath_CheckedChanged(object sender, EventArgs e)
         {
             txtUserPath.Enabled = chkCustomUserPath.Checked;
             btnBrowseUserPath.Enabled = chkCustomUserPath.Checked;
         }
 
-        private void btnBrowseModsPath_Click(object sender, EventArgs e)
+        private void btnBrowseUserPath_Click(object sender, EventArgs e)
         {
-            if (modsFolderBrowserDialog.ShowDialog() == DialogResult.OK)
+            if (userFolderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
-                txtUserPath.Text = modsFolderBrowserDialog.SelectedPath;
+                txtUserPath.Text = userFolderBrowserDialog.SelectedPath;
             }
         }
 
@@ -196,7 +196,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
             this.btnBrowseUserPath = new System.Windows.Forms.Button();
             this.txtUserPath = new System.Windows.Forms.TextBox();
             this.chkCustomUserPath = new System.Windows.Forms.CheckBox();
-            this.modsFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
+            this.userFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.SuspendLayout();
             // 
             // chkCustomBasePath
@@ -244,7 +244,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
             this.btnBrowseUserPath.TabIndex = 5;
             this.btnBrowseUserPath.Text = "...";
             this.btnBrowseUserPath.UseVisualStyleBackColor = true;
-            this.btnBrowseUserPath.Click += new System.EventHandler(this.btnBrowseModsPath_Click);
+            this.btnBrowseUserPath.Click += new System.EventHandler(this.btnBrowseUserPath_Click);
             // 
             // txtUserPath
             // 
@@ -264,12 +264,12 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
             this.chkCustomUserPath.TabIndex = 3;
             this.chkCustomUserPath.Text = "Use Custom Civilization 5 User Path:";
             this.chkCustomUserPath.UseVisualStyleBackColor = true;
-            this.chkCustomUserPath.CheckedChanged += new System.EventHandler(this.chkCustomModsPath_CheckedChanged);
+            this.chkCustomUserPath.CheckedChanged += new System.EventHandler(this.chkCustomUserPath_CheckedChanged);
             // 
-            // modsFolderBrowserDialog
+            // userFolderBrowserDialog
             // 
-            this.modsFolderBrowserDialog.Description = "Select the Civilization 5 Mods folder.";
-            this.modsFolderBrowserDialog.RootFolder = System.Environment.SpecialFolder.Personal;
+            this.userFolderBrowserDialog.Description = "Select the Civilization 5 Mods folder.";
+            this.userFolderBrowserDialog.RootFolder = System.Environment.SpecialFolder.Personal;
             // 
             // Civ5OptionsControl
             // 
