@@ -407,7 +407,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.SettingsPages
             this.comboBoxStability.Name = "comboBoxStability";
             this.comboBoxStability.Size = new System.Drawing.Size(140, 21);
             this.comboBoxStability.TabIndex = 20;
-            this.comboBoxStability.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboBoxStability.SelectedIndexChanged += new System.EventHandler(this.comboBoxStability_SelectedIndexChanged);
             // 
             // numericVersion
             // 

@@ -414,7 +414,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.SettingsPages
 			projectMgr.SetProjectProperty("ModVersion", numericVersion.Value.ToString());
 		}
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxStability_SelectedIndexChanged(object sender, EventArgs e)
         {
 			projectMgr.SetProjectProperty("Stability", comboBoxStability.Items[comboBoxStability.SelectedIndex].ToString());	
         }
