@@ -40,7 +40,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
 
             if (chkCustomBasePath.Checked == false)
             {
-                object regValue = Microsoft.Win32.Registry.GetValue(RootKey, "InstallPath", null);
+                object regValue = Registry.GetValue(RootKey, "InstallPath", null);
                 if (regValue != null)
                 {
                     // A value stored as a non-string type gives null here.
@@ -54,7 +54,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
 
             if (chkCustomUserPath.Checked == false)
             {
-                object regValue = Microsoft.Win32.Registry.GetValue(RootKey, "UserPath", null);
+                object regValue = Registry.GetValue(RootKey, "UserPath", null);
                 if (regValue != null)
                 {
                     txtUserPath.Text = regValue as string;
@@ -94,7 +94,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
                 // empty text if none is stored.
                 if (value == false)
                 {
-                    object regValue = Microsoft.Win32.Registry.GetValue(RootKey, "InstallPath", null);
+                    object regValue = Registry.GetValue(RootKey, "InstallPath", null);
                     if (regValue != null)
                     {
                         txtBasePath.Text = regValue as string;
@@ -132,7 +132,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.OptionsPages
                 chkCustomUserPath.Checked = value;
                 if (value == false)
                 {
-                    object regValue = Microsoft.Win32.Registry.GetValue(RootKey, "UserPath", null);
+                    object regValue = Registry.GetValue(RootKey, "UserPath", null);
                     if (regValue != null)
                     {
                         txtUserPath.Text = regValue as string;

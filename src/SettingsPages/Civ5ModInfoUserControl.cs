@@ -365,7 +365,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.SettingsPages
 				}
 			}
 
-			return (numCategoriesChecked < 1 || numCategoriesChecked > 4) ? false : true;
+			return numCategoriesChecked >= 1 && numCategoriesChecked <= 4;
 		}
 
 		#region Property Get/Set Methods
@@ -374,14 +374,13 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.SettingsPages
 		{
 			// Only the exact lowercase string "true" reads as checked. "True", an empty string or
 			// any other value reads as unchecked.
-			return (projectMgr.GetProjectProperty(propertyName) == "true") ? true : false;
+			return projectMgr.GetProjectProperty(propertyName) == "true";
 		}
 
 		private void SetProjectProperty(string propertyName, bool bValue)
 		{
 			// Writes lowercase so the value round-trips through GetProjectPropertyAsBool.
-			string strValue = bValue ? "true" : "false";
-			projectMgr.SetProjectProperty(propertyName, strValue);
+			projectMgr.SetProjectProperty(propertyName, bValue ? "true" : "false");
 		}
 
 		#endregion
@@ -401,7 +400,7 @@ namespace Telterex.ModBuddy.Civ5ModProjectPackage.SettingsPages
 			if(res == DialogResult.Yes)
 			{
 				// Make a new Guid
-				Guid guid = System.Guid.NewGuid();
+				Guid guid = Guid.NewGuid();
 				// The project and the read-only box get the same string, so the box always shows
 				// what is stored.
 				projectMgr.SetProjectProperty("Guid", guid.ToString());
